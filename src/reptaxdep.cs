@@ -5,13 +5,9 @@ namespace repbkedk_dep_
     using Ramco.VW.RT.Web.Controls;
     using Ramco.VW.RT.Web.Core;
     using System.Web;
-    using Ramco.VW.RT.UI.Approval.Common;
-    using Ramco.VW.RT.UI.Approval.Customization;
     using System.Collections;
     using System.Collections.Generic;
     using Plf.Ramco.WebCallout.Interface;
-    using Ramco.VW.WebCallout.Helper;
-    using Ramco.VW.Callout.ContextMgr;
     using Ramco;
     using Ramco.VW.RT.State;
 
