@@ -19,8 +19,6 @@ namespace example
     /// </summary>
     public static class Program
     {
-        public static readonly Type[] Interfaces = { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) };
-
         public static void Main(string[] args)
         {
             SessionManager oSessionManager = new SessionManager();
@@ -33,7 +31,7 @@ namespace example
                     Console.WriteLine(sScreen + ": no such screen");
                     continue;
                 }
-                foreach (Type oInterface in Interfaces)
+                foreach (Type oInterface in new Type[] { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) })
                 {
                     foreach (MethodInfo oMethod in oInterface.GetMethods())
                     {
