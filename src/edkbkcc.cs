@@ -252,9 +252,8 @@ namespace repbkedk_dep_
         {
             try
             {
-                // Returns the boxed bool true for every context name. Callers that cast the result
-                // get a bool, not a string.
-                return true;
+                // No context value is stored by default, so every name gives null.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1635,7 +1634,7 @@ namespace repbkedk_dep_
 
         #region GetContextValue
         /// <summary>
-        /// Unlike the public GetContextValue, which returns true, these hooks return null.
+        /// Like the public GetContextValue, these hooks return null.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -250,14 +250,14 @@ namespace repbkedk_dep_
 		}
 		
 		/// <summary>
-		/// Returns a boxed true for every context name, while the GetContextValue_Start, _End and
-		/// _ErrHdlr hooks return null. Callers that read this value will see true.
+		/// Returns null for every context name, as the GetContextValue_Start, _End and _ErrHdlr
+		/// hooks do. No context value is stored by default.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-				return true;
+				return null;
 			}
 			catch (Exception exp)
 			{

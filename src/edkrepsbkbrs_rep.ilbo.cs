@@ -328,10 +328,9 @@ namespace repbkedk_dep_
         {
             try
             {
-                // This returns the boxed bool true for every context name, not null. The
-                // GetContextValue_Start, _End and _ErrHdlr hooks below return null instead, so a
-                // caller reads different values depending on which entry point it uses.
-                return true;
+                // No context value is stored by default, so every name gives null, as the
+                // GetContextValue_Start, _End and _ErrHdlr hooks below do.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1787,7 +1786,7 @@ namespace repbkedk_dep_
         {
             try
             {
-                // This returns null, not the true that GetContextValue returns.
+                // This returns null, as GetContextValue does.
                 return null;
             }
             catch (Exception ex)

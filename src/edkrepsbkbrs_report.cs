@@ -376,7 +376,7 @@ namespace repbkedk_dep_
                 #endregion
                 
                 
-                return (true);
+                return (null);
             }
             catch ( Exception exx)
             {

@@ -243,7 +243,7 @@ namespace repbkedk_dep_
             try
             {
                
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

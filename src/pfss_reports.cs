@@ -262,7 +262,7 @@ public class pfss_reports : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlb
         }
 
 		/// <summary>
-		/// The value is discarded, so GetContextValue still returns true for this name afterwards.
+		/// The value is discarded, so GetContextValue still returns null for this name afterwards.
 		/// </summary>
 		public void  SetContextValue(string  sContextName, Object  sContextValue)
         {
@@ -283,9 +283,9 @@ public class pfss_reports : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlb
         {
             try
             {
-                // Returns the boxed bool true for every context name. GetContextValue_Start, _End
-                // and _ErrHdlr return null instead.
-                return true;
+                // Returns null for every context name, as GetContextValue_Start, _End and
+                // _ErrHdlr do.
+                return null;
             }
             catch (Exception exx)
             {
@@ -1570,7 +1570,7 @@ public class pfss_reports : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlb
         }
 
         /// <summary>
-        /// Returns null for every name, unlike the plain GetContextValue, which returns true.
+        /// Returns null for every name, as the plain GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, Object> htContextItems)
         {

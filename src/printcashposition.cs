@@ -285,15 +285,13 @@ namespace repbkedk_dep_
 		}
 
 		/// <summary>
-		/// Returns the boxed value true for every context name. GetContextValue_Start and _End
-		/// below return null instead, so a caller that tests for null sees different results from
-		/// the two entry points.
+		/// Returns null for every context name, as GetContextValue_Start and _End below do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-                return true;
+                return null;
 			}
 			catch (Exception ex)
 			{
@@ -1766,8 +1764,7 @@ namespace repbkedk_dep_
         #region GetContextValue
 
         /// <summary>
-        /// Returns null for every context name, unlike the interface GetContextValue, which returns
-        /// true.
+        /// Returns null for every context name, as the interface GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -318,9 +318,9 @@ namespace repbkedk_dep_
                 #region PLF-UserCode
 
                 #endregion
-                // Returns true for every context name, which differs from the null returned by the
-                // GetContextValue_Start, _End and _ErrHdlr hooks.
-                return true;
+                // Returns null for every context name, as the GetContextValue_Start, _End and
+                // _ErrHdlr hooks do.
+                return null;
             }
             catch (Exception ex)
             {

@@ -231,14 +231,13 @@ namespace repbkedk_dep_
         }
 
         /// <summary>
-        /// Returns the boxed value true for every context name. GetContextValue_Start and
-        /// GetContextValue_End return null instead, so callers must not treat the two paths alike.
+        /// Returns null for every context name, as GetContextValue_Start and GetContextValue_End do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1543,7 +1542,7 @@ namespace repbkedk_dep_
 
 
         /// <summary>
-        /// Returns null for every context name, unlike GetContextValue, which returns true.
+        /// Returns null for every context name, as GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref String sContextName, ref Dictionary<string, object> htContextItems)
         {

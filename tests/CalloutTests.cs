@@ -50,12 +50,12 @@ namespace tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void ContextGivesTrueForEveryName(string sScreen)
+        public void ContextGivesNullForAnUnsetName(string sScreen)
         {
             IContext oScreen = (IContext)Program.CreateScreen(sScreen);
 
             oScreen.SetContextValue("name", "value");
-            Assert.Equal(true, oScreen.GetContextValue("name"));
+            Assert.Null(oScreen.GetContextValue("unset"));
         }
 
         [Theory, MemberData(nameof(Screens))]
