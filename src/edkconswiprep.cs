@@ -47,8 +47,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -130,8 +129,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
@@ -721,8 +719,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -735,8 +732,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -749,8 +745,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -763,8 +758,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -777,8 +771,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -791,8 +784,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (Exception exp)
 			{
@@ -808,8 +800,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
@@ -822,8 +813,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
@@ -836,8 +826,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
@@ -850,8 +839,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
@@ -864,8 +852,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
@@ -878,8 +865,7 @@ namespace repbkedk_dep_
 		{
 			try
 			{
-				Int64 nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch (Exception exp)
 			{
