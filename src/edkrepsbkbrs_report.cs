@@ -2469,7 +2469,7 @@ namespace repbkedk_dep_
                 // HTTP context, a missing session entry, a cast that does not match, or a null
                 // message object.
                 ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                objMessage = (IMessage)ISManager.GetMessageObject();
+                objMessage = ISManager.GetMessageObject();
                 // The error goes into the session message list with the caller's error code as the
                 // number, the method signature as the source, an empty fourth argument and a
                 // severity of "5". Every hook passes its own ILBO code, so each entry can be

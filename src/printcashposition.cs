@@ -2161,15 +2161,15 @@ namespace repbkedk_dep_
             {
 				// This reads HttpContext.Current, so the call only adds a message when an HTTP
 				// request with session state is current. Without one, the null dereference is
-				// caught by the empty catch below.
-				ISessionManager _iSessionManger = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				// The cast assumes the session entry is an ISessionManager. A missing entry or an
-				// entry of another type ends in the silent catch.
-				IMessage messageObj = (IMessage)_iSessionManger.GetMessageObject();
+				// caught by the empty catch below. The cast assumes the session entry is an
+				// ISessionManager. A missing entry or an entry of another type ends in the silent
+				// catch.
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage messageObj = ISManager.GetMessageObject();
 
                 // The argument order is error code, message, method text, an empty string and "5".
-                // The call sites pass code and message in the other order, and this line swaps
-                // them back.
+                // The call sites pass the method text first, and this line moves it to third
+                // place.
                 messageObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
